@@ -1,0 +1,180 @@
+using System.IO;
+using System.Text.RegularExpressions;
+using UnityEngine;
+using UnityEngine.UI;
+using Xunit;
+
+/// <summary>
+/// One test for each job in GAME.md, played from the Menu scene.
+/// </summary>
+public class JobTests : GameTest
+{
+    [Fact]
+    public void StartResumesTheFurthestLevelInTheSceneForItsTileCount()
+    {
+        StartGame(16, 2, 0);
+
+        Assert.Equal("MediumPuzzle", Scene);
+        Assert.Equal("Level : 17", TextOf("LevelText"));
+        Assert.Equal(16, PlayerPrefs.GetInt("UserCurrentLevel"));
+
+        StartGame(95, 95, 0);
+
+        Assert.Equal("LevelSelection", Scene);
+    }
+
+    [Fact]
+    public void LevelListLaysOutEveryLevelAndOpensTheTappedOne()
+    {
+        StartGame(3, 3, 0);
+        Tap("MenuButton", "LevelPressed");
+
+        Assert.Equal("LevelSelection", Scene);
+        Assert.Equal(95, Regex.Matches(ScreenText(), @"LevelCell\(Clone\) button").Count);
+        Assert.Equal(220, GameObject.Find("levelList").GetComponent<GridLayoutGroup>().cellSize.x);
+
+        Tap("46");
+        Player.Wait(1);
+
+        Assert.Equal("HardPuzzle", Scene);
+        Assert.Equal("Level : 46", TextOf("LevelText"));
+
+        Tap("MenuButton", "LevelPressed");
+        Player.Press(KeyCode.Escape);
+        Player.Frame();
+
+        Assert.Equal("Menu", Scene);
+    }
+
+    [Fact]
+    public void SolvingALevelShowsTheCompleteViewAndPaysACoin()
+    {
+        StartGame(0, 0, 0);
+
+        Assert.Equal("BeginnerPuzzle", Scene);
+        Assert.Equal("Beginnner/Aduriz/9", PictureOf("Tile1"));
+        Assert.Equal("Beginnner/Aduriz/1", PictureOf("Tile9"));
+
+        Solve();
+
+        Assert.Equal("Level 1 Complete", TextOf("levelCompleteText"));
+        Assert.Equal("Aduriz", TextOf("playerNameText"));
+        Assert.Equal("Beginnner/Aduriz/Aduriz", PictureOf("playerImage"));
+        Assert.Equal("1", TextOf("totalCoinsText"));
+        Assert.Equal(1, PlayerPrefs.GetInt("TotalCoints"));
+        Assert.Contains("ad: interstitial shown", reported.ToString());
+    }
+
+    [Fact]
+    public void CountdownRunsOutIntoTheTimesUpView()
+    {
+        StartGame(0, 0, 0);
+        Tap("MenuButton", "UseHintViewPressed", "ShowCoinsView");
+
+        Player.Wait(60);
+
+        Assert.Equal(60, Regex.Matches(reported.ToString(), "sound: timeText plays").Count);
+        Assert.Equal("0", TextOf("timeText"));
+        Assert.True(Shown("timesUpView"));
+        Assert.False(Shown("menuView"));
+        Assert.False(Shown("hintView"));
+        Assert.False(Shown("coinsView"));
+    }
+
+    [Fact]
+    public void NextRestartBackAndLevelListLoadTheirScenes()
+    {
+        StartGame(0, 0, 0);
+        Solve();
+        Tap("LoadNextLevelPressed");
+
+        Assert.Equal("Level : 2", TextOf("LevelText"));
+        Assert.Equal(1, PlayerPrefs.GetInt("UserMaxReachLevel"));
+
+        Tap("Tile1", "Tile2", "Swap", "MenuButton", "RestartPressed");
+
+        Assert.Equal("Moves : 0", TextOf("moveText"));
+        Assert.Equal("60", TextOf("timeText"));
+
+        Tap("MenuButton", "LevelPressed");
+
+        Assert.Equal("LevelSelection", Scene);
+
+        Tap("BackPressed");
+
+        Assert.Equal("Menu", Scene);
+    }
+
+    [Fact]
+    public void HintsSpendFifteenThirtyAndSixtyCoins()
+    {
+        StartGame(0, 0, 105);
+
+        Tap("UseHintViewPressed", "PlayerInformartionHintPressed");
+
+        Assert.Equal("I play as a forward for Athletic Bilbao", TextOf("playerInfoHintText"));
+        Assert.Equal("90", TextOf("coinText"));
+
+        Tap("ClosePlayerInformartionPressed", "UseHintViewPressed", "PlayerPictureHintPressed");
+
+        Assert.Equal("Beginnner/Aduriz/Aduriz", PictureOf("playerImage"));
+        Assert.Equal("60", TextOf("coinText"));
+
+        Tap("ClosePlayerPicturePressed", "UseHintViewPressed", "CompleteLevelPressed");
+
+        Assert.False(Shown("hintView"));
+        Assert.Equal("Level 1 Complete", TextOf("levelCompleteText"));
+        Assert.Equal(1, PlayerPrefs.GetInt("TotalCoints"));
+
+        Tap("UseHintViewPressed", "CompleteLevelPressed");
+
+        Assert.False(Shown("hintView"));
+        Assert.True(Shown("coinsView"));
+    }
+
+    [Fact]
+    public void CoinsViewAndMenuViewOpenAndCloseAndCoinLabelsRefresh()
+    {
+        StartGame(0, 0, 4);
+
+        Tap("ShowCoinsView");
+        Assert.True(Shown("coinsView"));
+
+        PlayerPrefs.SetInt("TotalCoints", 9);
+        Tap("UpdateCoinsText", "HideCoinsView");
+
+        Assert.False(Shown("coinsView"));
+        Assert.Equal("9", TextOf("coinText"));
+
+        Tap("MenuButton");
+        Assert.True(Shown("menuView"));
+
+        Tap("closePressed");
+        Assert.False(Shown("menuView"));
+    }
+
+    [Fact]
+    public void AskAFriendSharesTheScreenshotSavedWhenTheLevelOpened()
+    {
+        StartGame(0, 0, 0);
+
+        Tap("AskFriendPressed");
+
+        string file = Path.Combine(Application.temporaryCachePath, "sharedimg.png");
+        Assert.Contains("share: subject \"Need Help\", text \"Hi can you help me solve this puzzle?\", " + file, reported.ToString());
+        Assert.Equal(new byte[] { 137, 80, 78, 71 }, File.ReadAllBytes(file)[..4]);
+    }
+
+    [Fact]
+    public void SharingTheWinAddsACoin()
+    {
+        StartGame(0, 0, 0);
+        Solve();
+
+        Tap("ShareOnFacebookToDoubleReward");
+
+        Assert.Contains("text \"I Completed Level 1 on FootyPuzzle\"", reported.ToString());
+        Assert.Equal("Total Coins : 2", TextOf("totalCoinsText"));
+        Assert.Equal(2, PlayerPrefs.GetInt("TotalCoints"));
+    }
+}
