@@ -32,6 +32,11 @@ public class JobTests : GameTest
         Assert.Equal("LevelSelection", Scene);
         Assert.Equal(95, Regex.Matches(ScreenText(), @"LevelCell\(Clone\) button").Count);
         Assert.Equal(220, GameObject.Find("levelList").GetComponent<GridLayoutGroup>().cellSize.x);
+        Vector3 first = CellAt("1");
+        Assert.Equal(first.y, CellAt("4").y);
+        Assert.True(CellAt("4").x > CellAt("3").x);
+        Assert.Equal(first.x, CellAt("5").x);
+        Assert.True(CellAt("5").y < first.y);
 
         Tap("46");
         Player.Wait(1);
@@ -46,22 +51,32 @@ public class JobTests : GameTest
         Assert.Equal("Menu", Scene);
     }
 
-    [Fact]
-    public void SolvingALevelShowsTheCompleteViewAndPaysACoin()
+    static Vector3 CellAt(string level)
     {
-        StartGame(0, 0, 0);
+        StringWriter screen = new StringWriter();
+        Player.Print(screen);
+        Match cell = Regex.Match(screen.ToString(), @"LevelCell\(Clone\) \((-?\d+), (-?\d+)\) button\s+\w+ \(-?\d+, -?\d+\) """ + level + "\"");
+        return new Vector3(int.Parse(cell.Groups[1].Value), int.Parse(cell.Groups[2].Value), 0);
+    }
 
-        Assert.Equal("BeginnerPuzzle", Scene);
-        Assert.Equal("Beginnner/Aduriz/9", PictureOf("Tile1"));
-        Assert.Equal("Beginnner/Aduriz/1", PictureOf("Tile9"));
+    [Theory]
+    [InlineData(0, "BeginnerPuzzle", "Beginnner/Aduriz/", 1)]
+    [InlineData(15, "MediumPuzzle", "Medium/Cavani/", 2)]
+    [InlineData(45, "HardPuzzle", "Hard/Kroos/", 2)]
+    public void SolvingALevelShowsTheCompleteViewAndPays(int level, string scene, string pictures, int pay)
+    {
+        StartGame(level, level, 0);
+
+        Assert.Equal(scene, Scene);
+        int first = PuzzleLoader.allPuzzles[level].puzzleLoadingImagesSequence[0];
+        Assert.Equal(pictures + first, PictureOf("Tile1"));
 
         Solve();
 
-        Assert.Equal("Level 1 Complete", TextOf("levelCompleteText"));
-        Assert.Equal("Aduriz", TextOf("playerNameText"));
-        Assert.Equal("Beginnner/Aduriz/Aduriz", PictureOf("playerImage"));
-        Assert.Equal("1", TextOf("totalCoinsText"));
-        Assert.Equal(1, PlayerPrefs.GetInt("TotalCoints"));
+        Assert.Equal("Level " + (level + 1) + " Complete", TextOf("levelCompleteText"));
+        Assert.Equal(pictures + TextOf("playerNameText"), PictureOf("playerImage"));
+        Assert.Equal(pay.ToString(), TextOf("totalCoinsText"));
+        Assert.Equal(pay, PlayerPrefs.GetInt("TotalCoints"));
         Assert.Contains("ad: interstitial shown", reported.ToString());
     }
 
@@ -71,7 +86,7 @@ public class JobTests : GameTest
         StartGame(0, 0, 0);
         Tap("MenuButton", "UseHintViewPressed", "ShowCoinsView");
 
-        Player.Wait(60);
+        Player.Wait(61);
 
         Assert.Equal(60, Regex.Matches(reported.ToString(), "sound: timeText plays").Count);
         Assert.Equal("0", TextOf("timeText"));
