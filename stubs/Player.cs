@@ -151,12 +151,7 @@ namespace UnityEngine
 
         internal static void Wake(params GameObject[] roots)
         {
-            List<GameObject> found = new List<GameObject>();
-            foreach (GameObject root in roots)
-            {
-                Collect(root.transform, found);
-            }
-            foreach (MonoBehaviour behaviour in Behaviours(found))
+            foreach (MonoBehaviour behaviour in Behaviours(Collect(roots)))
             {
                 Wake(behaviour);
             }
@@ -173,8 +168,16 @@ namespace UnityEngine
 
         internal static List<GameObject> ActiveObjects()
         {
+            return Collect(SceneManager.roots.ToArray());
+        }
+
+        /// <summary>
+        /// The active objects under these roots, depth first.
+        /// </summary>
+        static List<GameObject> Collect(GameObject[] roots)
+        {
             List<GameObject> found = new List<GameObject>();
-            foreach (GameObject root in SceneManager.roots.ToArray())
+            foreach (GameObject root in roots)
             {
                 Collect(root.transform, found);
             }

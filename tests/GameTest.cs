@@ -75,13 +75,21 @@ public abstract class GameTest : IDisposable
     }
 
     /// <summary>
-    /// What the screen shows, one object a line, without positions.
+    /// What the screen shows, one object a line, with positions.
     /// </summary>
-    protected static string ScreenText()
+    protected static string PrintedScreen()
     {
         StringWriter screen = new StringWriter();
         Player.Print(screen);
-        return Regex.Replace(screen.ToString(), @" \(-?\d+, -?\d+\)", "").Replace("\r", "");
+        return screen.ToString().Replace("\r", "");
+    }
+
+    /// <summary>
+    /// What the screen shows, without positions.
+    /// </summary>
+    protected static string ScreenText()
+    {
+        return Regex.Replace(PrintedScreen(), @" \(-?\d+, -?\d+\)", "");
     }
 
     /// <summary>

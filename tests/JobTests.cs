@@ -32,11 +32,14 @@ public class JobTests : GameTest
         Assert.Equal("LevelSelection", Scene);
         Assert.Equal(95, Regex.Matches(ScreenText(), @"LevelCell\(Clone\) button").Count);
         Assert.Equal(220, GameObject.Find("levelList").GetComponent<GridLayoutGroup>().cellSize.x);
-        Vector3 first = CellAt("1");
-        Assert.Equal(first.y, CellAt("4").y);
-        Assert.True(CellAt("4").x > CellAt("3").x);
-        Assert.Equal(first.x, CellAt("5").x);
-        Assert.True(CellAt("5").y < first.y);
+        string screen = PrintedScreen();
+        Vector3 first = CellAt(screen, "1");
+        Vector3 fourth = CellAt(screen, "4");
+        Vector3 fifth = CellAt(screen, "5");
+        Assert.Equal(first.y, fourth.y);
+        Assert.True(fourth.x > CellAt(screen, "3").x);
+        Assert.Equal(first.x, fifth.x);
+        Assert.True(fifth.y < first.y);
 
         Tap("46");
         Player.Wait(1);
@@ -51,11 +54,9 @@ public class JobTests : GameTest
         Assert.Equal("Menu", Scene);
     }
 
-    static Vector3 CellAt(string level)
+    static Vector3 CellAt(string screen, string level)
     {
-        StringWriter screen = new StringWriter();
-        Player.Print(screen);
-        Match cell = Regex.Match(screen.ToString(), @"LevelCell\(Clone\) \((-?\d+), (-?\d+)\) button\s+\w+ \(-?\d+, -?\d+\) """ + level + "\"");
+        Match cell = Regex.Match(screen, @"LevelCell\(Clone\) \((-?\d+), (-?\d+)\) button\s+\w+ \(-?\d+, -?\d+\) """ + level + "\"");
         return new Vector3(int.Parse(cell.Groups[1].Value), int.Parse(cell.Groups[2].Value), 0);
     }
 
