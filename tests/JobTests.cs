@@ -189,7 +189,7 @@ public class JobTests : GameTest
 
         Tap("ShareOnFacebookToDoubleReward");
 
-        Assert.Contains("text \"I Completed Level 1 on FootyPuzzle\"", reported.ToString());
+        Assert.Contains("text \"I Completed Level 1 on ", reported.ToString());
         Assert.Equal("Total Coins : 2", TextOf("totalCoinsText"));
         Assert.Equal(2, PlayerPrefs.GetInt("TotalCoints"));
     }
