@@ -223,7 +223,8 @@ public class HardPuzzleController : MonoBehaviour
         if (wonPuzzle)
         {
             // The 1 second delay lets the 0.5 second swap animation finish before the complete
-            // view covers the board.
+            // view covers the board. The countdown stops now, so time-up cannot come first.
+            CancelInvoke("StartTime");
             Invoke("LevelCompleted", 1);
         }
 
@@ -294,6 +295,9 @@ public class HardPuzzleController : MonoBehaviour
 
     void TimeUp()
     {
+        // Stops the countdown, so this runs once.
+        CancelInvoke("StartTime");
+
         // Any open overlay is closed first so the times-up view sits on top. All three objects
         // must be active to be found by name.
         GameObject menuViewController = GameObject.Find("MenuViewController");

@@ -165,7 +165,8 @@ public class MediumPuzzleController : MonoBehaviour {
 		Debug.Log ("WON : " + won);
 		if (won) {
 			// The one-second delay lets the 0.5 second swap animations finish before the
-			// completion view appears.
+			// completion view appears. The countdown stops now, so time-up cannot come first.
+			CancelInvoke ("StartTime");
 			Invoke ("LevelCompleted", 1.0f);
 		}
 	}
@@ -217,6 +218,9 @@ public class MediumPuzzleController : MonoBehaviour {
 	}
 
 	void TimeUp(){
+		// Stops the countdown, so this runs once.
+		CancelInvoke ("StartTime");
+
 		//Close the open views
 		GameObject menuViewController = GameObject.Find("MenuViewController");
 		menuViewController.transform.GetComponent<MenuViewController>().closePressed ();

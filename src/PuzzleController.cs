@@ -197,6 +197,8 @@ public class PuzzleController : MonoBehaviour
         if (result)
         {
             //YOU HAVE WON
+            // The countdown stops now, so time-up cannot come before the complete view.
+            CancelInvoke("StartTime");
             Invoke("LevelCompleted", 1.0f);
         }
     }
@@ -256,6 +258,9 @@ public class PuzzleController : MonoBehaviour
 
     private void TimeUp()
     {
+        // Stops the countdown, so this runs once.
+        CancelInvoke("StartTime");
+
         // Objects named MenuViewController, HintViewController and CoinsViewController must all
         // exist, or this throws. They close their overlays before the time-up view shows.
         GameObject Obj = GameObject.Find("MenuViewController");

@@ -81,10 +81,13 @@ public class JobTests : GameTest
         Assert.Contains("ad: interstitial shown", reported.ToString());
     }
 
-    [Fact]
-    public void CountdownRunsOutIntoTheTimesUpView()
+    [Theory]
+    [InlineData(0)]
+    [InlineData(15)]
+    [InlineData(45)]
+    public void CountdownRunsOutIntoTheTimesUpView(int level)
     {
-        StartGame(0, 0, 0);
+        StartGame(level, level, 0);
         Tap("MenuButton", "UseHintViewPressed", "ShowCoinsView");
 
         Player.Wait(61);
@@ -95,6 +98,11 @@ public class JobTests : GameTest
         Assert.False(Shown("menuView"));
         Assert.False(Shown("hintView"));
         Assert.False(Shown("coinsView"));
+
+        // The countdown stops at time-up, so a view opened afterwards stays open.
+        Tap("ShowCoinsView");
+        Player.Wait(2);
+        Assert.True(Shown("coinsView"));
     }
 
     [Fact]
