@@ -27,6 +27,8 @@ public class HardPuzzleController : MonoBehaviour
 
     Vector3 onePosition;
     Vector3 twoPosition;
+    // Where each swapped tile is heading, so a swap during a slide starts from that slot.
+    Dictionary<GameObject, Vector3> tileTargets = new Dictionary<GameObject, Vector3>();
 
     Puzzle currentPuzzle;
 
@@ -162,9 +164,11 @@ public class HardPuzzleController : MonoBehaviour
             two.tag = tag1;
 
             // Positions are copied before either move starts, so each tile heads for the other's
-            // original spot.
-            onePosition = new Vector3(one.transform.localPosition.x, one.transform.localPosition.y, one.transform.localPosition.z);
-            twoPosition = new Vector3(two.transform.localPosition.x, two.transform.localPosition.y, two.transform.localPosition.z);
+            // slot; a tile still sliding from an earlier swap counts from the slot it heads for.
+            onePosition = tileTargets.ContainsKey(one) ? tileTargets[one] : new Vector3(one.transform.localPosition.x, one.transform.localPosition.y, one.transform.localPosition.z);
+            twoPosition = tileTargets.ContainsKey(two) ? tileTargets[two] : new Vector3(two.transform.localPosition.x, two.transform.localPosition.y, two.transform.localPosition.z);
+            tileTargets[one] = twoPosition;
+            tileTargets[two] = onePosition;
 
             StartCoroutine(MoveOverSeconds(one, twoPosition, 0.5f));
             StartCoroutine(MoveOverSeconds(two, onePosition, 0.5f));

@@ -1,5 +1,6 @@
 using UnityEngine;
 using System.Collections;
+using System.Collections.Generic;
 using UnityEngine.UI;
 using UnityEngine.SceneManagement;
 
@@ -17,6 +18,8 @@ public class MediumPuzzleController : MonoBehaviour {
 	public GameObject[] buttonsArray;
 	public GameObject one,two;
 	Vector3 onePosition,twoPosition;
+	// Where each swapped tile is heading, so a swap during a slide starts from that slot.
+	Dictionary<GameObject, Vector3> tileTargets = new Dictionary<GameObject, Vector3>();
 	Puzzle currentPuzzle;
 	int moves = 0;
 
@@ -119,9 +122,11 @@ public class MediumPuzzleController : MonoBehaviour {
 			one.tag = two.tag;
 			two.tag = tempTag;
 
-			//Position
-			onePosition = new Vector3 (one.transform.localPosition.x,one.transform.localPosition.y,one.transform.localPosition.z);
-			twoPosition = new Vector3 (two.transform.localPosition.x,two.transform.localPosition.y,two.transform.localPosition.z);
+			//Position; a tile still sliding from an earlier swap counts from the slot it heads for.
+			onePosition = tileTargets.ContainsKey (one) ? tileTargets [one] : new Vector3 (one.transform.localPosition.x,one.transform.localPosition.y,one.transform.localPosition.z);
+			twoPosition = tileTargets.ContainsKey (two) ? tileTargets [two] : new Vector3 (two.transform.localPosition.x,two.transform.localPosition.y,two.transform.localPosition.z);
+			tileTargets [one] = twoPosition;
+			tileTargets [two] = onePosition;
 
 			StartCoroutine(MoveOverSeconds(one, twoPosition, 0.5f));
 			StartCoroutine(MoveOverSeconds(two, onePosition, 0.5f));

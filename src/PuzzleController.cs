@@ -20,6 +20,8 @@ public class PuzzleController : MonoBehaviour
 
     private Vector3 onePosition;
     private Vector3 twoPosition;
+    // Where each swapped tile is heading, so a swap during a slide starts from that slot.
+    private Dictionary<GameObject, Vector3> tileTargets = new Dictionary<GameObject, Vector3>();
     /// <summary>
     /// Seconds left. SetUpLevel resets it to 60.
     /// </summary>
@@ -142,9 +144,12 @@ public class PuzzleController : MonoBehaviour
             two.tag = temp;
 
             // Positions are copied before the moves start, because both coroutines change these
-            // transforms.
-            onePosition = new Vector3(one.transform.localPosition.x, one.transform.localPosition.y, one.transform.localPosition.z);
-            twoPosition = new Vector3(two.transform.localPosition.x, two.transform.localPosition.y, two.transform.localPosition.z);
+            // transforms. A tile still sliding from an earlier swap counts from the slot it heads
+            // for.
+            onePosition = tileTargets.ContainsKey(one) ? tileTargets[one] : new Vector3(one.transform.localPosition.x, one.transform.localPosition.y, one.transform.localPosition.z);
+            twoPosition = tileTargets.ContainsKey(two) ? tileTargets[two] : new Vector3(two.transform.localPosition.x, two.transform.localPosition.y, two.transform.localPosition.z);
+            tileTargets[one] = twoPosition;
+            tileTargets[two] = onePosition;
 
             StartCoroutine(MoveOverSeconds(one, twoPosition, 0.5f));
             StartCoroutine(MoveOverSeconds(two, onePosition, 0.5f));

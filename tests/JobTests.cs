@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.IO;
 using System.Text.RegularExpressions;
 using UnityEngine;
@@ -71,8 +72,22 @@ public class JobTests : GameTest
         Assert.Equal(scene, Scene);
         int first = PuzzleLoader.allPuzzles[level].puzzleLoadingImagesSequence[0];
         Assert.Equal(pictures + first, PictureOf("Tile1"));
+        GameObject[] tiles = new GameObject[PuzzleLoader.allPuzzles[level].puzzleBoxes];
+        Dictionary<string, Vector3> slots = new Dictionary<string, Vector3>();
+        for (int k = 0; k < tiles.Length; k++)
+        {
+            tiles[k] = GameObject.Find("Tile" + (k + 1));
+            slots[tiles[k].tag] = tiles[k].transform.localPosition;
+        }
 
         Solve();
+
+        // Solve swaps again before a tile has finished sliding; each tile still ends in the slot
+        // that its tag names.
+        foreach (GameObject tile in tiles)
+        {
+            Assert.Equal(slots[tile.tag], tile.transform.localPosition);
+        }
 
         Assert.Equal("Level " + (level + 1) + " Complete", TextOf("levelCompleteText"));
         Assert.Equal(pictures + TextOf("playerNameText"), PictureOf("playerImage"));
