@@ -384,7 +384,7 @@ public class HardPuzzleController : MonoBehaviour
         new NativeShare().AddFile(screenshotFilePath).SetSubject("Need Help").SetText("Hi can you help me solve this puzzle?").Share(); // --last one is for screenshoot for attachment
     }
 
-    IEnumerator ShareTextAndScreenshot()
+    IEnumerator ShareTextAndScreenshot(string shareText = null)
     {
         yield return new WaitForEndOfFrame();
         // This must run after WaitForEndOfFrame so ReadPixels copies the finished frame. RGB24
@@ -395,6 +395,13 @@ public class HardPuzzleController : MonoBehaviour
 
         screenshotFilePath = Path.Combine(Application.temporaryCachePath, "sharedimg.png");
         File.WriteAllBytes(screenshotFilePath, ss.EncodeToPNG());
+        Destroy(ss);
+
+        // A share waits for this capture, so it attaches the screen of the press.
+        if (shareText != null)
+        {
+            new NativeShare().AddFile(screenshotFilePath).SetSubject("Need Help").SetText(shareText).Share(); // --last one is for screenshoot for attachment
+        }
     }
 
     /// <summary>
@@ -402,12 +409,10 @@ public class HardPuzzleController : MonoBehaviour
     /// </summary>
     public void ShareOnFacebookToDoubleReward()
     {
-        StartCoroutine(ShareTextAndScreenshot());
-
         int level = currentPuzzle.puzzleLevel + 1;
         string textString = "I Completed Level " + level.ToString() + " on FootyPuzzle";
 
-        new NativeShare().AddFile(screenshotFilePath).SetSubject("Need Help").SetText(textString).Share(); // --last one is for screenshoot for attachment
+        StartCoroutine(ShareTextAndScreenshot(textString));
 
         int coins = 0;
         coins = PlayerPrefs.GetInt("TotalCoints");

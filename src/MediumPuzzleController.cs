@@ -288,7 +288,7 @@ public class MediumPuzzleController : MonoBehaviour {
 			.Share();
 	}
 
-	private IEnumerator ShareTextAndScreenshot(){
+	private IEnumerator ShareTextAndScreenshot(string shareText = null){
 		// ReadPixels copies the finished frame only after rendering, which is why it waits for the
 		// end of the frame.
 		yield return new WaitForEndOfFrame();
@@ -298,21 +298,25 @@ public class MediumPuzzleController : MonoBehaviour {
 
 		screenshotFilePath = System.IO.Path.Combine(Application.temporaryCachePath, "sharedimg.png");
 		System.IO.File.WriteAllBytes( screenshotFilePath, ss.EncodeToPNG() );
+		Destroy (ss);
+
+		// A share waits for this capture, so it attaches the screen of the press.
+		if (shareText != null) {
+			NativeShare nativeShare = new NativeShare();
+			nativeShare.AddFile(screenshotFilePath)
+				.SetSubject("Need Help").SetText(shareText)
+				.Share();
+		}
 	}
 
 	public void ShareOnFacebookToDoubleReward(){
-
-		StartCoroutine (ShareTextAndScreenshot ());
 
 		string str1 = "I Completed Level ";
 		string str2 = (currentPuzzle.puzzleLevel + 1).ToString();
 		string str3 = " on FootyPuzzle";
 		string str4 = str1 + str2 + str3;
 
-		NativeShare nativeShare = new NativeShare();
-		nativeShare.AddFile(screenshotFilePath)
-			.SetSubject("Need Help").SetText(str4)
-			.Share();
+		StartCoroutine (ShareTextAndScreenshot (str4));
 
 		//Rewarding the user 1 coins for facebook share
 		int coins = 0;

@@ -339,7 +339,7 @@ public class PuzzleController : MonoBehaviour
 
     }
 
-    IEnumerator ShareTextAndScreenshot()
+    IEnumerator ShareTextAndScreenshot(string shareText = null)
     {
 
         // ReadPixels copies the current render target, so it waits until the frame has been drawn.
@@ -352,15 +352,20 @@ public class PuzzleController : MonoBehaviour
         // Every call overwrites the same file in the temporary cache.
         screenshotFilePath = Path.Combine(Application.temporaryCachePath, "sharedimg.png");
         File.WriteAllBytes(screenshotFilePath, ss.EncodeToPNG());
+        Destroy(ss);
+
+        // A share waits for this capture, so it attaches the screen of the press.
+        if (shareText != null)
+        {
+            new NativeShare().AddFile(screenshotFilePath).SetSubject("Need Help").SetText(shareText).Share();
+        }
     }
 
     public void ShareOnFacebookToDoubleReward()
     {
-        StartCoroutine(ShareTextAndScreenshot());
-
         int temp = currentPuzzle.puzzleLevel + 1;
         string finalText = "I Completed Level " + temp.ToString() + " on FootyPuzzle";
-        new NativeShare().AddFile(screenshotFilePath).SetSubject("Need Help").SetText(finalText).Share();
+        StartCoroutine(ShareTextAndScreenshot(finalText));
 
 
         // Each call adds one coin to the stored total.

@@ -45,6 +45,13 @@ namespace UnityEngine
             Player.Wake(copy);
             return copy as T;
         }
+
+        /// <summary>
+        /// Nothing here holds engine memory: a destroyed texture is left to the garbage collector.
+        /// </summary>
+        public static void Destroy(Object obj)
+        {
+        }
     }
 
     public class GameObject : Object

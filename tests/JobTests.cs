@@ -204,16 +204,24 @@ public class JobTests : GameTest
         Assert.Equal(new byte[] { 137, 80, 78, 71 }, File.ReadAllBytes(file)[..4]);
     }
 
-    [Fact]
-    public void SharingTheWinAddsACoin()
+    [Theory]
+    [InlineData(0, 2)]
+    [InlineData(15, 3)]
+    [InlineData(45, 3)]
+    public void SharingTheWinAddsACoin(int level, int coins)
     {
-        StartGame(0, 0, 0);
+        StartGame(level, level, 0);
         Solve();
+        // The system may clear its cache at any time; the share attaches a capture made at the
+        // press.
+        string file = Path.Combine(Application.temporaryCachePath, "sharedimg.png");
+        File.Delete(file);
 
         Tap("ShareOnFacebookToDoubleReward");
 
-        Assert.Contains("text \"I Completed Level 1 on ", reported.ToString());
-        Assert.Equal("Total Coins : 2", TextOf("totalCoinsText"));
-        Assert.Equal(2, PlayerPrefs.GetInt("TotalCoints"));
+        Assert.Contains("text \"I Completed Level " + (level + 1) + " on ", reported.ToString());
+        Assert.Contains("sharedimg.png (", reported.ToString());
+        Assert.Equal("Total Coins : " + coins, TextOf("totalCoinsText"));
+        Assert.Equal(coins, PlayerPrefs.GetInt("TotalCoints"));
     }
 }
