@@ -239,9 +239,8 @@ public class HardPuzzleController : MonoBehaviour
     {
         // load User coins
 
-        int coins = 0;
         // A missing key reads as 0, so a new player starts with no coins.
-        coins = PlayerPrefs.GetInt("TotalCoints");
+        int coins = PlayerPrefs.GetInt("TotalCoints");
 
         coinText.text = coins.ToString();
 
@@ -341,8 +340,7 @@ public class HardPuzzleController : MonoBehaviour
         disableView.gameObject.SetActive(true);
         levelCompleteView.gameObject.SetActive(true);
 
-        int coins = 0;
-        coins = PlayerPrefs.GetInt("TotalCoints");
+        int coins = PlayerPrefs.GetInt("TotalCoints");
         coins = coins + 2;
         totalCoinsText.text = coins.ToString();
         // reward the user with some coins
@@ -373,8 +371,7 @@ public class HardPuzzleController : MonoBehaviour
 
     public void UpdateCoinsText()
     {
-        int coins = 0;
-        coins = PlayerPrefs.GetInt("TotalCoints");
+        int coins = PlayerPrefs.GetInt("TotalCoints");
         coinText.text = coins.ToString();
         totalCoinsText.text = "Total Coins : " + coins.ToString();
     }
@@ -414,8 +411,7 @@ public class HardPuzzleController : MonoBehaviour
 
         StartCoroutine(ShareTextAndScreenshot(textString));
 
-        int coins = 0;
-        coins = PlayerPrefs.GetInt("TotalCoints");
+        int coins = PlayerPrefs.GetInt("TotalCoints");
         coins = coins + 1;
         totalCoinsText.text = "Total Coins : " + coins.ToString();
         // reward the user with some coins

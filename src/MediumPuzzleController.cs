@@ -177,8 +177,7 @@ public class MediumPuzzleController : MonoBehaviour {
 	}
 
 	void SetUpLevel(){
-		int coins = 0;
-		coins = PlayerPrefs.GetInt ("TotalCoints");
+		int coins = PlayerPrefs.GetInt ("TotalCoints");
 		coinText.text = coins.ToString ();
 
 		//setting the images to buttons. 
@@ -208,8 +207,7 @@ public class MediumPuzzleController : MonoBehaviour {
 			timer -= 1;
 			timeText.text = timer.ToString ();
 
-			int soundOn = 0;
-			soundOn = PlayerPrefs.GetInt ("SoundOn");
+			int soundOn = PlayerPrefs.GetInt ("SoundOn");
 			// GetInt returns 0 for a missing key, so the tick sound plays unless SoundOn has been
 			// set to something else.
 			if (soundOn == 0) {
@@ -252,8 +250,7 @@ public class MediumPuzzleController : MonoBehaviour {
 		disableView.gameObject.SetActive (true);
 		levelCompleteView.gameObject.SetActive (true);
 
-		int coins = 0;
-		coins = PlayerPrefs.GetInt ("TotalCoints");
+		int coins = PlayerPrefs.GetInt ("TotalCoints");
 		// For example, a stored 10 becomes 12.
 		coins += 2;
 		totalCoinsText.text = coins.ToString ();
@@ -274,8 +271,7 @@ public class MediumPuzzleController : MonoBehaviour {
 	}
 
 	public void UpdateCoinsText(){
-		int coins = 0;
-		coins = PlayerPrefs.GetInt ("TotalCoints");
+		int coins = PlayerPrefs.GetInt ("TotalCoints");
 		coinText.text = coins.ToString ();
 		totalCoinsText.text = "Total Coins : " + coins.ToString ();
 	}
@@ -319,8 +315,7 @@ public class MediumPuzzleController : MonoBehaviour {
 		StartCoroutine (ShareTextAndScreenshot (str4));
 
 		//Rewarding the user 1 coins for facebook share
-		int coins = 0;
-		coins = PlayerPrefs.GetInt ("TotalCoints");
+		int coins = PlayerPrefs.GetInt ("TotalCoints");
 		// For example, a stored 5 becomes 6.
 		coins++;
 		totalCoinsText.text = "Total Coins : " + coins.ToString ();

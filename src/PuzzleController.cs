@@ -210,9 +210,8 @@ public class PuzzleController : MonoBehaviour
 
     private void SetUpLevel()
     {
-        int coins = 0;
         // GetInt returns 0 when the key is unset, so a new player starts with 0 coins.
-        coins = PlayerPrefs.GetInt("TotalCoints");
+        int coins = PlayerPrefs.GetInt("TotalCoints");
         coinText.text = coins.ToString();
 
         for (int x = 0; x < buttonsArray.Length; x++)
@@ -298,8 +297,7 @@ public class PuzzleController : MonoBehaviour
         levelCompleteView.gameObject.SetActive(true);
 
 
-        int coins = 0;
-        coins = PlayerPrefs.GetInt("TotalCoints");
+        int coins = PlayerPrefs.GetInt("TotalCoints");
         coins += 1;
         totalCoinsText.text = coins.ToString();
         PlayerPrefs.SetInt("TotalCoints", coins);
@@ -325,8 +323,7 @@ public class PuzzleController : MonoBehaviour
 
     public void UpdateCoinsText()
     {
-        int coins = 0;
-        coins = PlayerPrefs.GetInt("TotalCoints");
+        int coins = PlayerPrefs.GetInt("TotalCoints");
         coinText.text = coins.ToString();
         totalCoinsText.text = "Total Coins : " + coins.ToString();
     }
@@ -369,8 +366,7 @@ public class PuzzleController : MonoBehaviour
 
 
         // Each call adds one coin to the stored total.
-        int coins = 0;
-        coins = PlayerPrefs.GetInt("TotalCoints");
+        int coins = PlayerPrefs.GetInt("TotalCoints");
         coins += 1;
         totalCoinsText.text = "Total Coins : " + coins.ToString();
         PlayerPrefs.SetInt("TotalCoints", coins);

@@ -1187,13 +1187,9 @@ public static class PuzzleLoader
     /// </summary>
     public static int GetUserCoins()
     {
-        int coins = 0;
-
         // The key really is spelled "TotalCoints". Any code that saves coins has to use exactly
         // the same spelling, or this read will always see 0.
-        coins = PlayerPrefs.GetInt("TotalCoints");
-
-        return coins;
+        return PlayerPrefs.GetInt("TotalCoints");
     }
 
 
@@ -1318,10 +1314,7 @@ public static class PuzzleLoader
     /// </summary>
     public static int GetCurrentMaxLevel()
     {
-        int maxLevelCompleted = 0;
-        maxLevelCompleted = PlayerPrefs.GetInt("UserMaxReachLevel");
-        
-        return maxLevelCompleted;
+        return PlayerPrefs.GetInt("UserMaxReachLevel");
     }
 
     /// <summary>
@@ -1329,10 +1322,7 @@ public static class PuzzleLoader
     /// </summary>
     public static int GetCurrentLevel()
     {
-        int currentLevel = 0;
-        currentLevel = PlayerPrefs.GetInt("UserCurrentLevel");
-
-        return currentLevel;
+        return PlayerPrefs.GetInt("UserCurrentLevel");
     }
 
     /// <summary>
