@@ -65,11 +65,8 @@ public class HardPuzzleController : MonoBehaviour
         adsController = GameObject.Find("AdsController");
         showAdsScript = adsController.transform.GetComponent<ShowAds>();
 
-        int width = Screen.width;
-        int height = Screen.height;
-
-        Debug.Log("W = " + width);
-        Debug.Log("H = " + height);
+        Debug.Log("W = " + Screen.width);
+        Debug.Log("H = " + Screen.height);
     }
 
     void Start()
@@ -165,8 +162,8 @@ public class HardPuzzleController : MonoBehaviour
 
             // Positions are copied before either move starts, so each tile heads for the other's
             // slot; a tile still sliding from an earlier swap counts from the slot it heads for.
-            onePosition = tileTargets.ContainsKey(one) ? tileTargets[one] : new Vector3(one.transform.localPosition.x, one.transform.localPosition.y, one.transform.localPosition.z);
-            twoPosition = tileTargets.ContainsKey(two) ? tileTargets[two] : new Vector3(two.transform.localPosition.x, two.transform.localPosition.y, two.transform.localPosition.z);
+            onePosition = tileTargets.ContainsKey(one) ? tileTargets[one] : one.transform.localPosition;
+            twoPosition = tileTargets.ContainsKey(two) ? tileTargets[two] : two.transform.localPosition;
             tileTargets[one] = twoPosition;
             tileTargets[two] = onePosition;
 
@@ -286,8 +283,7 @@ public class HardPuzzleController : MonoBehaviour
             if (soundValue == 0)
             {
                 // sound is ON
-                AudioSource timerSoundSource = timeText.gameObject.GetComponent<AudioSource>();
-                timerSoundSource.Play();
+                timeText.gameObject.GetComponent<AudioSource>().Play();
             }
         }
         else
@@ -304,18 +300,15 @@ public class HardPuzzleController : MonoBehaviour
         // Any open overlay is closed first so the times-up view sits on top. All three objects
         // must be active to be found by name.
         GameObject menuViewController = GameObject.Find("MenuViewController");
-        MenuViewController menuController = menuViewController.transform.GetComponent<MenuViewController>();
-        menuController.closePressed();
+        menuViewController.transform.GetComponent<MenuViewController>().closePressed();
 
 
         GameObject hintViewController = GameObject.Find("HintViewController");
-        HintViewController hintController = hintViewController.transform.GetComponent<HintViewController>();
-        hintController.CloseHintViewPressed();
+        hintViewController.transform.GetComponent<HintViewController>().CloseHintViewPressed();
 
 
         GameObject coinsViewController = GameObject.Find("CoinsViewController");
-        CoinsController coinsControll = coinsViewController.transform.GetComponent<CoinsController>();
-        coinsControll.HideCoinsView();
+        coinsViewController.transform.GetComponent<CoinsController>().HideCoinsView();
 
 
         timeText.text = "0";
@@ -365,8 +358,7 @@ public class HardPuzzleController : MonoBehaviour
     /// </summary>
     public void RestartPressed()
     {
-        Scene currentScene = SceneManager.GetActiveScene();          
-        SceneManager.LoadScene(currentScene.name);
+        SceneManager.LoadScene(SceneManager.GetActiveScene().name);
     }
 
     public void UpdateCoinsText()

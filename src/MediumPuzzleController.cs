@@ -48,11 +48,8 @@ public class MediumPuzzleController : MonoBehaviour {
 		// Get component from gameobject
 		showAdsScript = adsController.transform.GetComponent<ShowAds>();
 
-		int w = Screen.width;
-		int h = Screen.height;
-
-		Debug.Log("W = " + w);
-		Debug.Log("H = " + h);
+		Debug.Log("W = " + Screen.width);
+		Debug.Log("H = " + Screen.height);
 
 	}
 
@@ -117,14 +114,13 @@ public class MediumPuzzleController : MonoBehaviour {
 		// Nothing happens unless two tiles are selected.
 		if (one != null && two != null) {
 			//Tag
-			string tempTag;
-			tempTag = one.tag;
+			string tempTag = one.tag;
 			one.tag = two.tag;
 			two.tag = tempTag;
 
 			//Position; a tile still sliding from an earlier swap counts from the slot it heads for.
-			onePosition = tileTargets.ContainsKey (one) ? tileTargets [one] : new Vector3 (one.transform.localPosition.x,one.transform.localPosition.y,one.transform.localPosition.z);
-			twoPosition = tileTargets.ContainsKey (two) ? tileTargets [two] : new Vector3 (two.transform.localPosition.x,two.transform.localPosition.y,two.transform.localPosition.z);
+			onePosition = tileTargets.ContainsKey (one) ? tileTargets [one] : one.transform.localPosition;
+			twoPosition = tileTargets.ContainsKey (two) ? tileTargets [two] : two.transform.localPosition;
 			tileTargets [one] = twoPosition;
 			tileTargets [two] = onePosition;
 
@@ -211,8 +207,7 @@ public class MediumPuzzleController : MonoBehaviour {
 			// GetInt returns 0 for a missing key, so the tick sound plays unless SoundOn has been
 			// set to something else.
 			if (soundOn == 0) {
-				AudioSource tempSource = timeText.gameObject.GetComponent<AudioSource> ();
-				tempSource.Play ();
+				timeText.gameObject.GetComponent<AudioSource> ().Play ();
 			}
 
 		} else {
@@ -307,12 +302,9 @@ public class MediumPuzzleController : MonoBehaviour {
 
 	public void ShareOnFacebookToDoubleReward(){
 
-		string str1 = "I Completed Level ";
-		string str2 = (currentPuzzle.puzzleLevel + 1).ToString();
-		string str3 = " on FootyPuzzle";
-		string str4 = str1 + str2 + str3;
+		string shareText = "I Completed Level " + (currentPuzzle.puzzleLevel + 1).ToString() + " on FootyPuzzle";
 
-		StartCoroutine (ShareTextAndScreenshot (str4));
+		StartCoroutine (ShareTextAndScreenshot (shareText));
 
 		//Rewarding the user 1 coins for facebook share
 		int coins = PlayerPrefs.GetInt ("TotalCoints");

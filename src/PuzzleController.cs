@@ -55,11 +55,8 @@ public class PuzzleController : MonoBehaviour
         adsController = GameObject.Find("AdsController");
         showAdsScript = adsController.transform.GetComponent<ShowAds>();
 
-        int x = Screen.width;
-        int y = Screen.height;
-
-        Debug.Log("W = " + x);
-        Debug.Log("H = " + y);
+        Debug.Log("W = " + Screen.width);
+        Debug.Log("H = " + Screen.height);
 
     }
 
@@ -146,8 +143,8 @@ public class PuzzleController : MonoBehaviour
             // Positions are copied before the moves start, because both coroutines change these
             // transforms. A tile still sliding from an earlier swap counts from the slot it heads
             // for.
-            onePosition = tileTargets.ContainsKey(one) ? tileTargets[one] : new Vector3(one.transform.localPosition.x, one.transform.localPosition.y, one.transform.localPosition.z);
-            twoPosition = tileTargets.ContainsKey(two) ? tileTargets[two] : new Vector3(two.transform.localPosition.x, two.transform.localPosition.y, two.transform.localPosition.z);
+            onePosition = tileTargets.ContainsKey(one) ? tileTargets[one] : one.transform.localPosition;
+            twoPosition = tileTargets.ContainsKey(two) ? tileTargets[two] : two.transform.localPosition;
             tileTargets[one] = twoPosition;
             tileTargets[two] = onePosition;
 
@@ -250,8 +247,7 @@ public class PuzzleController : MonoBehaviour
             // A value of 0, which is also the unset default, plays the tick sound.
             if (soundOn == 0)
             {
-                AudioSource temp = timeText.gameObject.GetComponent<AudioSource>();
-                temp.Play();
+                timeText.gameObject.GetComponent<AudioSource>().Play();
             }
         }
         else
