@@ -278,9 +278,9 @@ public class HardPuzzleController : MonoBehaviour
             timeText.text = timer.ToString();
 
             // A value of 0, including no stored value, plays the tick sound.
-            int soundValue = PlayerPrefs.GetInt("SoundOn");
+            int soundOn = PlayerPrefs.GetInt("SoundOn");
 
-            if (soundValue == 0)
+            if (soundOn == 0)
             {
                 // sound is ON
                 timeText.gameObject.GetComponent<AudioSource>().Play();
@@ -399,9 +399,9 @@ public class HardPuzzleController : MonoBehaviour
     public void ShareOnFacebookToDoubleReward()
     {
         int level = currentPuzzle.puzzleLevel + 1;
-        string textString = "I Completed Level " + level.ToString() + " on FootyPuzzle";
+        string shareText = "I Completed Level " + level.ToString() + " on FootyPuzzle";
 
-        StartCoroutine(ShareTextAndScreenshot(textString));
+        StartCoroutine(ShareTextAndScreenshot(shareText));
 
         int coins = PlayerPrefs.GetInt("TotalCoints");
         coins = coins + 1;

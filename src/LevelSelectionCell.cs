@@ -13,7 +13,7 @@ public class LevelSelectionCell : MonoBehaviour
     public Text levelCompleteViewText;
     public Image levelCompleteUserImage;
 
-    Puzzle levelPuzzel;
+    Puzzle levelPuzzle;
 
     // Start is called before the first frame update
     void Start()
@@ -73,12 +73,12 @@ public class LevelSelectionCell : MonoBehaviour
 
 
         // The selection button loads this puzzle.
-        levelPuzzel = puzzle;
+        levelPuzzle = puzzle;
 
     }
 
     public void LevelSelectButtonPressed()
     {
-        PuzzleLoader.LoadSelectedLevel(levelPuzzel);
+        PuzzleLoader.LoadSelectedLevel(levelPuzzle);
     }
 }

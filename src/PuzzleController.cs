@@ -220,8 +220,8 @@ public class PuzzleController : MonoBehaviour
         }
 
         // Level 0 is displayed as "Level : 1".
-        int temp = currentPuzzle.puzzleLevel + 1;
-        LevelText.text = "Level : " + temp.ToString();
+        int level = currentPuzzle.puzzleLevel + 1;
+        LevelText.text = "Level : " + level.ToString();
 
         timer = 60;
         timeText.text = timer.ToString();
@@ -263,14 +263,14 @@ public class PuzzleController : MonoBehaviour
 
         // Objects named MenuViewController, HintViewController and CoinsViewController must all
         // exist, or this throws. They close their overlays before the time-up view shows.
-        GameObject Obj = GameObject.Find("MenuViewController");
-        Obj.transform.GetComponent<MenuViewController>().closePressed();
+        GameObject menuViewController = GameObject.Find("MenuViewController");
+        menuViewController.transform.GetComponent<MenuViewController>().closePressed();
 
-        GameObject Hint = GameObject.Find("HintViewController");
-        Hint.transform.GetComponent<HintViewController>().CloseHintViewPressed();
+        GameObject hintViewController = GameObject.Find("HintViewController");
+        hintViewController.transform.GetComponent<HintViewController>().CloseHintViewPressed();
 
-        GameObject Coin = GameObject.Find("CoinsViewController");
-        Coin.transform.GetComponent<CoinsController>().HideCoinsView();
+        GameObject coinsViewController = GameObject.Find("CoinsViewController");
+        coinsViewController.transform.GetComponent<CoinsController>().HideCoinsView();
 
         timeText.text = "0";
         disableView.gameObject.SetActive(true);
@@ -281,8 +281,8 @@ public class PuzzleController : MonoBehaviour
     public void LevelCompleted()
     {
         CancelInvoke("StartTime");
-        int temp = currentPuzzle.puzzleLevel + 1;
-        levelCompleteText.text = "Level " + temp.ToString() + " Complete";
+        int level = currentPuzzle.puzzleLevel + 1;
+        levelCompleteText.text = "Level " + level.ToString() + " Complete";
         playerNameText.text = currentPuzzle.puzzlePlayerName;
 
         // The full portrait is stored under the player's own name inside that player's folder.
@@ -356,9 +356,9 @@ public class PuzzleController : MonoBehaviour
 
     public void ShareOnFacebookToDoubleReward()
     {
-        int temp = currentPuzzle.puzzleLevel + 1;
-        string finalText = "I Completed Level " + temp.ToString() + " on FootyPuzzle";
-        StartCoroutine(ShareTextAndScreenshot(finalText));
+        int level = currentPuzzle.puzzleLevel + 1;
+        string shareText = "I Completed Level " + level.ToString() + " on FootyPuzzle";
+        StartCoroutine(ShareTextAndScreenshot(shareText));
 
 
         // Each call adds one coin to the stored total.
